@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+
+namespace GaltaVik
+{
+    public class CsvExporter
+    {
+        public static void Export(string filename, IList<TableEntry> data, bool includeHeaderRow = false, bool includeOffsetRow = false, bool ignoreHidden = true)
+        {
+            if (data.Count < 1)
+            {
+                throw new ArgumentException("The list is empty.");
+            }
+
+            var fileStream = File.CreateText(filename);
+
+            if (includeHeaderRow)
+            {
+                var headers = data[0].GetFieldNames(ignoreHidden);
+
+                if (includeOffsetRow)
+                {
+                    var offsets = from x in data[0].GetFieldOffsets(ignoreHidden) select x == -1 ? string.Empty : x.ToString("X");
+                    fileStream.WriteLine("{0}", string.Join(",", offsets));
+                }
+
+                fileStream.WriteLine("{0}", string.Join(",", headers));
+            }
+
+            foreach (var entry in data)
+            {
+                // Boolean values are a special case
+                var row = from x in entry.GetFieldValues(ignoreHidden) select x is bool ? (object)((bool)x ? 1 : 0) : x;
+
+                fileStream.WriteLine("{0}", string.Join(",", row));
+            }
+
+            fileStream.Close();
+        }
+    }
+}
