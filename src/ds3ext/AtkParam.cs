@@ -1333,7 +1333,7 @@ namespace Ds3Ext {
     public static pb::MessageParser<AtkParam> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Ds3Ext.Ds3ExtReflection.Descriptor.MessageTypes[10]; }
+      get { return global::Ds3Ext.Ds3ExtReflection.Descriptor.MessageTypes[9]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {

@@ -55,6 +55,28 @@ namespace GaltaVik
     }
 
     /// <summary>
+    /// The PBitfieldAttribute reads a bool field from one bit of a byte.
+    /// </summary>
+    public sealed class PBitfieldAttribute : Attribute
+    {
+        /// <summary>
+        /// The bit within the byte.
+        /// </summary>
+        public readonly int Bitoffset;
+
+        /// <summary>
+        /// The offset in bytes of the byte within the param struct.
+        /// </summary>
+        public readonly int Index;
+
+        public PBitfieldAttribute(int bitoffset, int index)
+        {
+            Bitoffset = bitoffset;
+            Index = index;
+        }
+    }
+
+    /// <summary>
     /// The HiddenAttribute indicates that a field is not meant for display. CsvExporter will ignore these fields if set to ignore hidden fields.
     /// </summary>
     public sealed class HiddenAttribute : Attribute

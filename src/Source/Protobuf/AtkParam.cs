@@ -38,7 +38,7 @@ namespace Ds3Ext {
 
     /// <summary>Descriptor for this message type.</summary>
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Ds3Ext.Ds3ExtReflection.Descriptor.MessageTypes[11]; }
+      get { return global::Ds3Ext.Ds3ExtReflection.Descriptor.MessageTypes[10]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {

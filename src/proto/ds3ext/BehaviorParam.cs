@@ -12,7 +12,7 @@ namespace Ds3Ext {
     public static pb::MessageParser<BehaviorParam> Parser { get { return _parser; } }
 
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Ds3Ext.Ds3ExtReflection.Descriptor.MessageTypes[9]; }
+      get { return global::Ds3Ext.Ds3ExtReflection.Descriptor.MessageTypes[8]; }
     }
 
     pbr::MessageDescriptor pb::IMessage.Descriptor {
