@@ -16,12 +16,11 @@ namespace FmgToCsv
                 return 1;
             }
 
-            var importer = new FmgImporter(args[0]);
-            CsvExporter.Export(args[1], importer.Import(), includeHeaderRow: true);
+            var rows = new FmgImporter(args[0]).Import();
+            CsvExporter.Export(args[1], rows, includeHeaderRow: true);
 
-            var entries = importer.ImportFmg();
-            Console.WriteLine("{0} entries", entries.Count);
-            foreach (var entry in entries)
+            Console.WriteLine("{0} entries", rows.Count);
+            foreach (FmgEntry entry in rows)
             {
                 Console.WriteLine(new Ds3Ext.FmgEntry { Id = entry.Id, IdMax = entry.IdMax, IdMin = entry.IdMin, Text = entry.Text });
             }
