@@ -1,10 +1,19 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using Xunit;
 
 namespace GaltaVik.Tests
 {
+    [Param(8)]
+    public class RateParam : ParamEntry
+    {
+        public float Rate;
+        [PArrayLength(2)]
+        public short[] Ids;
+    }
+
     public class CsvExporterTests
     {
         static string[] Export(IList<TableEntry> rows, bool header, bool offsets, bool ignoreHidden)
@@ -45,6 +54,25 @@ namespace GaltaVik.Tests
             var lines = Export(Rows(), false, true, false);
 
             Assert.Equal(new[] { "7,0,0,300,0,12,,1,0,0,9,0", "8,1,16,-1,0,0,,0,1,2,0,0" }, lines);
+        }
+
+        [Fact]
+        public void KeepsEachValueInItsOwnColumnWhateverTheCultureOrTheText()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var param = Export(new List<TableEntry> { new RateParam { Id = 1, Rate = 1.5f, Ids = new short[] { 3, -4 } } }, false, false, true);
+                var fmg = Export(new List<TableEntry> { new FmgEntry(100, 101, 100, "Dagger, \"sharp\"\nand light") }, false, false, true);
+
+                Assert.Equal(new[] { "1,0,0,1.5,3 -4" }, param);
+                Assert.Equal(new[] { "100,101,100,\"Dagger, \"\"sharp\"\"", "and light\"" }, fmg);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 
@@ -34,10 +35,25 @@ namespace GaltaVik
                 // Boolean values are a special case
                 var row = from x in entry.GetFieldValues(ignoreHidden) select x is bool ? (object)((bool)x ? 1 : 0) : x;
 
-                fileStream.WriteLine("{0}", string.Join(",", row));
+                fileStream.WriteLine("{0}", string.Join(",", row.Select(Format)));
             }
 
             fileStream.Close();
+        }
+
+        /// <summary>
+        /// Writes a value in the invariant culture and an array as its elements separated by spaces, and quotes
+        /// a text that holds a comma, a quote or a line break, so that each value stays in its own column.
+        /// </summary>
+        static string Format(object value)
+        {
+            if (value is Array array)
+            {
+                return string.Join(" ", array.Cast<object>().Select(Format));
+            }
+
+            var text = Convert.ToString(value, CultureInfo.InvariantCulture);
+            return text.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? text : "\"" + text.Replace("\"", "\"\"") + "\"";
         }
     }
 }
