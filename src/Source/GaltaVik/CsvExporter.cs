@@ -8,6 +8,8 @@ namespace GaltaVik
 {
     public class CsvExporter
     {
+        static readonly char[] CharsToQuote = { ',', '"', '\r', '\n' };
+
         public static void Export(string filename, IList<TableEntry> data, bool includeHeaderRow = false, bool includeOffsetRow = false, bool ignoreHidden = true)
         {
             if (data.Count < 1)
@@ -53,7 +55,7 @@ namespace GaltaVik
             }
 
             var text = Convert.ToString(value, CultureInfo.InvariantCulture);
-            return text.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? text : "\"" + text.Replace("\"", "\"\"") + "\"";
+            return text.IndexOfAny(CharsToQuote) < 0 ? text : "\"" + text.Replace("\"", "\"\"") + "\"";
         }
     }
 }
