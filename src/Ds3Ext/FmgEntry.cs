@@ -8,13 +8,6 @@ using scg = global::System.Collections.Generic;
 namespace Ds3Ext {
 
   /// <summary>
-  /// GALTAVIK DATABASE FORMAT
-  /// </summary>
-  public sealed partial class AtkParam : pb::IMessage<AtkParam> {
-    private static readonly pb::MessageParser<AtkParam> _parser = new pb::MessageParser<AtkParam>(() => new AtkParam());
-  }
-
-  /// <summary>
   /// MESSAGES
   /// </summary>
   [global::System.Diagnostics.DebuggerNonUserCode]
