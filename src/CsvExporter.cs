@@ -35,7 +35,7 @@ namespace GaltaVik
             foreach (var entry in data)
             {
                 // Boolean values are a special case
-                var row = from x in entry.GetFieldValues(ignoreHidden) select x is bool ? (object)((bool)x ? 1 : 0) : x;
+                var row = from x in entry.GetFieldValues(ignoreHidden) select x is bool ? ((bool)x ? 1 : 0) : x;
 
                 fileStream.WriteLine("{0}", string.Join(",", row.Select(Format)));
             }

@@ -112,12 +112,12 @@ namespace GaltaVik
         /// <returns>A list of all fields that can be used to read out field data</returns>
         public override IReadOnlyList<FieldInfo> GetFields()
         {
-            var baseProperties = typeof(ParamEntry).GetFields();
-            var derivedProperties = GetType().GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            var baseFields = typeof(ParamEntry).GetFields();
+            var derivedFields = GetType().GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
 
-            var mergedFields = new FieldInfo[baseProperties.Length + derivedProperties.Length];
-            baseProperties.CopyTo(mergedFields, 0);
-            derivedProperties.CopyTo(mergedFields, baseProperties.Length);
+            var mergedFields = new FieldInfo[baseFields.Length + derivedFields.Length];
+            baseFields.CopyTo(mergedFields, 0);
+            derivedFields.CopyTo(mergedFields, baseFields.Length);
 
             return mergedFields;
         }

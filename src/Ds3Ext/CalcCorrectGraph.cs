@@ -1,8 +1,6 @@
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
-using System;
 using System.Diagnostics;
-using System.Diagnostics.CodeAnalysis;
 
 namespace Ds3Ext {
 
