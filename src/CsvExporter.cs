@@ -17,7 +17,7 @@ namespace GaltaVik
                 throw new ArgumentException("The list is empty.");
             }
 
-            var fileStream = File.CreateText(filename);
+            using var fileStream = File.CreateText(filename);
 
             if (includeHeaderRow)
             {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Reflection;
 using Xunit;
 
 namespace GaltaVik.Tests
@@ -12,6 +13,11 @@ namespace GaltaVik.Tests
         public float Rate;
         [PArrayLength(2)]
         public short[] Ids;
+    }
+
+    public class UnreadableEntry : TableEntry
+    {
+        public override IReadOnlyList<FieldInfo> GetFields() => throw new InvalidDataException();
     }
 
     public class CsvExporterTests
@@ -72,6 +78,23 @@ namespace GaltaVik.Tests
             finally
             {
                 CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void ClosesTheFileWhenARowThrows()
+        {
+            var path = Path.GetTempFileName();
+            try
+            {
+                Assert.Throws<InvalidDataException>(() => CsvExporter.Export(path, new List<TableEntry> { Rows()[0], new UnreadableEntry() }, true));
+
+                using (File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+                Assert.Equal(new[] { "Id,Index,Offset,Hp,Level,Weight,Slots,IsHeavy,IsMagic,Tier,Flag", "7,0,0,300,0,12,,1,0,0,0" }, File.ReadAllLines(path));
+            }
+            finally
+            {
+                File.Delete(path);
             }
         }
 
